@@ -46,7 +46,7 @@ namespace POBS_Cleaner.Tests
             using (var form = ShownForm("alpha", "beta"))
             {
                 form.Button4.PerformClick();
-                Assert.Equal(0, form.CheckedListBox1.CheckedItems.Count);
+                Assert.Empty(form.CheckedListBox1.CheckedItems);
                 Assert.Equal("Select All", form.Button4.Text);
                 form.Button4.PerformClick();
                 Assert.Equal(2, form.CheckedListBox1.CheckedItems.Count);
