@@ -94,8 +94,8 @@ namespace POBS_Cleaner
                         var myItem = (myListData)CheckedListBox1.Items[i];
                         string file = myItem.LongName();
                         string filePrefix = myItem.ParentName();
-                        string fileWihtoutExtension = myItem.ToString();
-                        Module1.CleanPOBS(filePrefix, fileWihtoutExtension, file);
+                        string fileWithoutExtension = myItem.ToString();
+                        Module1.CleanPOBS(filePrefix, fileWithoutExtension, file);
                     }
                 }
                 Interaction.MsgBox("POBS data successfully cleaned!");
