@@ -27,9 +27,8 @@ namespace POBS_Cleaner
             };
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                foreach (var fileName in openFileDialog1.FileNames)
+                foreach (var fullFileName in openFileDialog1.FileNames)
                 {
-                    string fullFileName = fileName;
                     string filename = Module1.FileNameWithoutExtension(fullFileName);
                     string parentPath = Path.GetDirectoryName(fullFileName);
                     var p6 = new myListData(parentPath, filename, fullFileName);
@@ -41,8 +40,7 @@ namespace POBS_Cleaner
                     else
                     {
                         CheckedListBox1.Items.Add(p6);
-                        int lastItemIndex = CheckedListBox1.Items.Count;
-                        CheckedListBox1.SetItemChecked(lastItemIndex - 1, true);
+                        CheckedListBox1.SetItemChecked(CheckedListBox1.Items.Count - 1, true);
                         // Set checkbox of newly added file to ON
                     }
                 }
@@ -51,12 +49,11 @@ namespace POBS_Cleaner
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            var myListBox = CheckedListBox1;
-            if (myListBox.CheckedItems.Count > 0)
+            if (CheckedListBox1.CheckedItems.Count > 0)
             {
                 int i;
-                for (i = myListBox.CheckedItems.Count - 1; i >= 0; i -= 1)
-                    myListBox.Items.Remove(myListBox.CheckedItems[i]);
+                for (i = CheckedListBox1.CheckedItems.Count - 1; i >= 0; i -= 1)
+                    CheckedListBox1.Items.Remove(CheckedListBox1.CheckedItems[i]);
             }
         }
 
