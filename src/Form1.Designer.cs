@@ -348,12 +348,12 @@ namespace POBS_Cleaner
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var buttonClickEventArgs0 = new EventHandler(Button4_Click);
+                var eventHandler0 = new EventHandler(Button4_Click);
                 if (_Button4 != null)
-                    _Button4.Click -= buttonClickEventArgs0;
+                    _Button4.Click -= eventHandler0;
                 _Button4 = value;
                 if (_Button4 != null)
-                    _Button4.Click += buttonClickEventArgs0;
+                    _Button4.Click += eventHandler0;
             }
         }
 
@@ -364,12 +364,12 @@ namespace POBS_Cleaner
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var buttonClickEventArgs0 = new EventHandler(Button3_Click);
+                var eventHandler0 = new EventHandler(Button3_Click);
                 if (_Button3 != null)
-                    _Button3.Click -= buttonClickEventArgs0;
+                    _Button3.Click -= eventHandler0;
                 _Button3 = value;
                 if (_Button3 != null)
-                    _Button3.Click += buttonClickEventArgs0;
+                    _Button3.Click += eventHandler0;
             }
         }
 
@@ -380,12 +380,12 @@ namespace POBS_Cleaner
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var buttonClickEventArgs0 = new EventHandler(Button2_Click);
+                var eventHandler0 = new EventHandler(Button2_Click);
                 if (_Button2 != null)
-                    _Button2.Click -= buttonClickEventArgs0;
+                    _Button2.Click -= eventHandler0;
                 _Button2 = value;
                 if (_Button2 != null)
-                    _Button2.Click += buttonClickEventArgs0;
+                    _Button2.Click += eventHandler0;
             }
         }
 
@@ -396,12 +396,12 @@ namespace POBS_Cleaner
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var buttonClickEventArgs0 = new EventHandler(Button1_Click);
+                var eventHandler0 = new EventHandler(Button1_Click);
                 if (_Button1 != null)
-                    _Button1.Click -= buttonClickEventArgs0;
+                    _Button1.Click -= eventHandler0;
                 _Button1 = value;
                 if (_Button1 != null)
-                    _Button1.Click += buttonClickEventArgs0;
+                    _Button1.Click += eventHandler0;
             }
         }
 
